@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Gx.Conclusion;
+using Gx.Fs.Tree;
+using Gx.Source;
+
+namespace FTM.Services.FamilySearch
+{
+	[DataContract(Namespace = "urn:service.genealogy.example/api/fs")]
+	public class ExportPersonResponse : FsResponse
+	{
+		#region Constructors and Destructors
+
+		public ExportPersonResponse()
+		{
+		}
+
+        #endregion
+
+		#region Properties
+
+		public Ancestry.PersonModel.Container Data { get; set; }
+
+		public EntityState EntityState { get; set; }
+
+		/// <summary>
+		///     Gets/sets the collection of persons. Indexed by a detail level {brief|full} and by person ID.
+		/// </summary>
+		public IDictionary<string, System.Tuple<Gx.Conclusion.Person, string>> Persons { get; set; }
+
+		/// <summary>
+		///     Gets/sets the collection of sources. Indexed by source ID.
+		/// </summary>
+		public IDictionary<string, SourceDescription> Sources { get; set; }
+
+		/// <summary>
+		///     Gets/sets the collection of relationsips. Indexed by a detail level {brief|full} and by relationship ID.
+		/// </summary>
+		public IDictionary<string, IDictionary<string, Relationship>> Relations { get; set; }
+
+		/// <summary>
+		///     Gets/sets the collection of childAndParentsRelationships. Indexed by a detail level {brief|full} and by relationship ID.
+		/// </summary>
+		public IDictionary<string, IDictionary<string, ChildAndParentsRelationship>> ChildRelations { get; set; }
+
+		public string Version { get; set; } = "1.0";
+		#endregion
+	}
+}
