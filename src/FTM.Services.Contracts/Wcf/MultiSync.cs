@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using FTM.Services.Shared;
 
 namespace FTM.Services.Wcf
 {

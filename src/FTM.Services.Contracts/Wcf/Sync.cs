@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using FTM.Services.Shared;
 
 namespace FTM.Services.Wcf
 {
@@ -61,16 +62,16 @@ namespace FTM.Services.Wcf
 
 		[OperationContract]
 		[FaultContract(typeof(ServiceFault))]
-		MemeberTreeAttributes GetSyncAttributes(long treeId);
+		MemberTreeAttributes GetSyncAttributes(long treeId);
 
 		[OperationContract]
-		MemeberTreeAttributes GetTreeAttributes(long treeId);
+		MemberTreeAttributes GetTreeAttributes(long treeId);
 
 		[OperationContract]
 		AuthorizationType GetUploadAuthorization();
 
 		[OperationContract]
-		MemeberTreeAttributes[] ListMemeberTrees();
+		MemberTreeAttributes[] ListMemeberTrees();
 
 		[OperationContract]
 		void RemoveSync(Guid syncId, long treeId);

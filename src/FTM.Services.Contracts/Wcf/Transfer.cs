@@ -1,4 +1,5 @@
 using System.ServiceModel;
+using FTM.Services.Shared;
 
 namespace FTM.Services.Wcf
 {

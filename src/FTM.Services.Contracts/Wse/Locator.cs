@@ -1,5 +1,6 @@
 using System.Web.Services;
 using System.Web.Services.Protocols;
+using FTM.Services.Shared;
 
 namespace FTM.Services.Wse
 {

@@ -52,7 +52,7 @@ namespace FTM.Services.Wse
         
         [System.Web.Services.WebMethodAttribute(MessageName="GetTreeAttributes")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:service.genealogy.example/Search/GetTreeAttributes", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        MemeberTreeAttributes GetTreeAttributes(long treeId);
+        MemberTreeAttributes GetTreeAttributes(long treeId);
         
         [System.Web.Services.WebMethodAttribute(MessageName="GetUploadAuthorization")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:service.genealogy.example/Search/GetUploadAuthorization", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -60,7 +60,7 @@ namespace FTM.Services.Wse
         
         [System.Web.Services.WebMethodAttribute(MessageName="ListMemeberTrees")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:service.genealogy.example/Search/ListMemeberTrees", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        MemeberTreeAttributes[] ListMemeberTrees();
+        MemberTreeAttributes[] ListMemeberTrees();
         
         [System.Web.Services.WebMethodAttribute(MessageName="RemoveSync")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:service.genealogy.example/Search/RemoveSync", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

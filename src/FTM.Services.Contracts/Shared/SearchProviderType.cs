@@ -1,0 +1,6 @@
+namespace FTM.Services.Shared
+{
+	public class SearchProviderType
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the GEDCOM X model (NuGet Gedcomx.Model / Gedcomx.Model.Fs, not served here): FTM.Services calls no member of it.
+namespace Gx.Fs.Users
+{
+	public class User
+	{
+	}
+}
