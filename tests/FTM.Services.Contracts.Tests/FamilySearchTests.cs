@@ -60,6 +60,20 @@ namespace FTM.Services.Tests
 			var persons = new List<Ancestry.PersonModel.Person> { new Ancestry.PersonModel.Person(), new Ancestry.PersonModel.Person { Gid = gid } };
 			var found = RoundTrip(new FindPersonResponse { Matches = new List<Container> { new Container { Persons = persons, RootIndex = 1 } } });
 			Assert.Equal(gid, Assert.Single(found.Matches).Root.Gid);
+
+			var export = RoundTrip(new ExportPersonResponse
+			{
+				Data = new Ancestry.PersonModel.Container { Persons = persons },
+				EntityState = new EntityState { Status = EntityState.Completed },
+				Persons = new Dictionary<string, Tuple<Gx.Conclusion.Person, string>> { ["brief"] = Tuple.Create(new Gx.Conclusion.Person(), "P-1") },
+				Sources = new Dictionary<string, Gx.Source.SourceDescription> { ["S-1"] = new Gx.Source.SourceDescription() },
+				Relations = new Dictionary<string, IDictionary<string, Gx.Conclusion.Relationship>> { ["full"] = new Dictionary<string, Gx.Conclusion.Relationship> { ["R-1"] = new Gx.Conclusion.Relationship() } },
+				ChildRelations = new Dictionary<string, IDictionary<string, Gx.Fs.Tree.ChildAndParentsRelationship>> { ["full"] = new Dictionary<string, Gx.Fs.Tree.ChildAndParentsRelationship> { ["C-1"] = new Gx.Fs.Tree.ChildAndParentsRelationship() } },
+				Version = "2.0",
+			});
+			Assert.Equal(new[] { 2, EntityState.Completed }, new[] { export.Data.Persons.Count, export.EntityState.Status });
+			Assert.Equal(new[] { "P-1", "S-1", "R-1", "C-1", "2.0" }, new[] { export.Persons["brief"].Item2, export.Sources.Keys.Single(), export.Relations["full"].Keys.Single(), export.ChildRelations["full"].Keys.Single(), export.Version });
+			Assert.Single(RoundTrip(new GetCurrentUserResponse { Users = new List<User> { new User() } }).Users);
 		}
 
 		private static T RoundTrip<T>(T value)

@@ -10,6 +10,7 @@ namespace FTM.Services.FamilySearch
 	{
 		#region Properties
 
+		[DataMember]
 		[JsonProperty("users")]
 		public List<User> Users { get; set; }
 
