@@ -38,7 +38,7 @@ namespace FTM.Services.FamilySearch
 		public IDictionary<string, SourceDescription> Sources { get; set; }
 
 		/// <summary>
-		///     Gets/sets the collection of relationsips. Indexed by a detail level {brief|full} and by relationship ID.
+		///     Gets/sets the collection of relationships. Indexed by a detail level {brief|full} and by relationship ID.
 		/// </summary>
 		[DataMember]
 		public IDictionary<string, IDictionary<string, Relationship>> Relations { get; set; }

@@ -8,7 +8,7 @@ namespace FTM.Services.FamilySearch
 {
 	 public class FSGxResponse
 	{
-		#region Hypermdeia Rels
+		#region Hypermedia Rels
 
 		public const string HypermediaRelationCancel = "http://service.genealogy.example/api/fs/rels#cancel";
 		public const string HypermediaRelationFamilySearchOrdinances = "fs:ordinances";

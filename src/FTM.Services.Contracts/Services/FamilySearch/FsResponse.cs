@@ -5,7 +5,7 @@ namespace FTM.Services.FamilySearch
 	[DataContract(Namespace = "urn:service.genealogy.example/api/fs")]
 	public class FsResponse : HypermediaEnabled
 	{
-		#region Hypermdeia Rels
+		#region Hypermedia Rels
 
 		public const string HypermediaRelationCancel = "http://service.genealogy.example/api/fs/rels#cancel";
 		public const string HypermediaRelationFamilySearchOrdinances = "fs:ordinances";
